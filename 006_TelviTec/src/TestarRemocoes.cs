@@ -1,0 +1,132 @@
+using System;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using System.Data.SQLite;
+
+namespace TelviTec
+{
+    [TestClass]
+    public class TestarRemocoes
+    {
+        string src = "Data Source=C:\\Users\\tester\\Desktop\\jalrilix\\TelviTec.db";
+
+        [TestMethod]
+        public void TestarUsuario()
+        {
+            try
+            {
+                String sql = "delete from usuarios where username like @username";
+                SQLiteCommand insertSQL = new SQLiteCommand(sql);
+                insertSQL.Parameters.AddWithValue("@username", "melnofen");
+                SQLiteConnection db = new SQLiteConnection(src);
+                insertSQL.Connection = db;
+                db.Open();
+                SQLiteTransaction t = db.BeginTransaction();
+                insertSQL.ExecuteNonQuery();
+                t.Commit();
+                t.Dispose();
+                insertSQL.Dispose();
+                db.Close();
+            }
+            catch (Exception e)
+            {
+                Assert.Fail(e.Message);
+            }
+        }
+
+        [TestMethod]
+        public void TestarCliente()
+        {
+            try
+            {
+                String sql = "delete from clientes where cpf like @cpf";
+                SQLiteCommand insertSQL = new SQLiteCommand(sql);
+                insertSQL.Parameters.AddWithValue("@cpf", "12345678901");
+                SQLiteConnection db = new SQLiteConnection(src);
+                insertSQL.Connection = db;
+                db.Open();
+                SQLiteTransaction t = db.BeginTransaction();
+                insertSQL.ExecuteNonQuery();
+                t.Commit();
+                t.Dispose();
+                insertSQL.Dispose();
+                db.Close();
+            }
+            catch (Exception e)
+            {
+                Assert.Fail(e.Message);
+            }
+        }
+
+        [TestMethod]
+        public void TestarLivro()
+        {
+            try
+            {
+                String sql = "delete from livros where id = @id";
+                SQLiteCommand insertSQL = new SQLiteCommand(sql);
+                insertSQL.Parameters.AddWithValue("@id", 1);
+                SQLiteConnection db = new SQLiteConnection(src);
+                insertSQL.Connection = db;
+                db.Open();
+                SQLiteTransaction t = db.BeginTransaction();
+                insertSQL.ExecuteNonQuery();
+                t.Commit();
+                t.Dispose();
+                insertSQL.Dispose();
+                db.Close();
+            }
+            catch (Exception e)
+            {
+                Assert.Fail(e.Message);
+            }
+        }
+
+        [TestMethod]
+        public void TestarPeriodico()
+        {
+            try
+            {
+                String sql = "delete from periodicos where id = @id";
+                SQLiteCommand insertSQL = new SQLiteCommand(sql);
+                insertSQL.Parameters.AddWithValue("@id", 1);
+                SQLiteConnection db = new SQLiteConnection(src);
+                insertSQL.Connection = db;
+                db.Open();
+                SQLiteTransaction t = db.BeginTransaction();
+                insertSQL.ExecuteNonQuery();
+                t.Commit();
+                t.Dispose();
+                insertSQL.Dispose();
+                db.Close();
+            }
+            catch (Exception e)
+            {
+                Assert.Fail(e.Message);
+            }
+        }
+
+        [TestMethod]
+        public void TestarEmprestimo()
+        {
+            try
+            {
+                String sql = "delete from emprestimos where id = @id";
+                SQLiteCommand insertSQL = new SQLiteCommand(sql);
+                insertSQL.Parameters.AddWithValue("@id", 1);
+                SQLiteConnection db = new SQLiteConnection(src);
+                insertSQL.Connection = db;
+                db.Open();
+                SQLiteTransaction t = db.BeginTransaction();
+                insertSQL.ExecuteNonQuery();
+                t.Commit();
+                t.Dispose();
+                insertSQL.Dispose();
+                db.Close();
+            }
+            catch (Exception e)
+            {
+                Assert.Fail(e.Message);
+            }
+        }
+    }
+}
