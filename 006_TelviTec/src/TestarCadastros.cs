@@ -7,7 +7,7 @@ namespace TelviTec
     [TestClass]
     public class TestarCadastros
     {
-        string src = "Data Source=C:\\Users\\tester\\Desktop\\jalrilix\\TelviTec.db";
+        string src = System.Configuration.ConfigurationManager.ConnectionStrings["JalriLix"].ConnectionString;
 
         [TestMethod]
         public void TestarUsuario()

@@ -6,7 +6,7 @@ namespace TelveNo.DAO
 {
     public class ClienteDAO
     {
-        private string src = "Data Source=C:\\Users\\Calvalor\\Desktop\\JalriLix\\JalriLix.db";
+        private string src = System.Configuration.ConfigurationManager.ConnectionStrings["JalriLix"].ConnectionString;
 
         public ClienteDAO()
         {
@@ -94,10 +94,10 @@ namespace TelveNo.DAO
                 while (reader.Read())
                 {
                     Cliente cli = new Cliente();
-                    cli.ID = (uint)reader.GetInt32(1);
-                    cli.Nome = reader.GetString(2);
-                    cli.CPF = reader.GetString(3);
-                    cli.LimiteEmprestimos = (ushort)reader.GetInt16(4);
+                    cli.ID = (uint)reader.GetInt32(0);
+                    cli.Nome = reader.GetString(1);
+                    cli.CPF = reader.GetString(2);
+                    cli.LimiteEmprestimos = (ushort)reader.GetInt16(3);
                     clientes.Add(cli);
                 }
             }

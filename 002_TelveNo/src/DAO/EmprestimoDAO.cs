@@ -6,7 +6,7 @@ namespace TelveNo.DAO
 {
     public class EmprestimoDAO
     {
-        private string src = "Data Source=C:\\Users\\Calvalor\\Desktop\\JalriLix\\JalriLix.db";
+        private string src = System.Configuration.ConfigurationManager.ConnectionStrings["JalriLix"].ConnectionString;
 
         public void InserirNovoEmprestimo(uint id_obra, uint id_cliente, string data_emprestimo, string data_devolucao, ushort tipo_emprestimo)
         {
@@ -128,13 +128,13 @@ namespace TelveNo.DAO
                 while (read.Read())
                 {
                     Emprestimo emp = new Emprestimo();
-                    emp.ID = (uint)read.GetInt32(1);
-                    emp.ID_Cliente = (uint)read.GetInt32(2);
-                    emp.ID_Obra = (uint)read.GetInt32(3);
+                    emp.ID = (uint)read.GetInt32(0);
+                    emp.ID_Cliente = (uint)read.GetInt32(1);
+                    emp.ID_Obra = (uint)read.GetInt32(2);
                     emp.Tipo_Emprestimo = tipo_emprestimo;
-                    emp.Data_Emprestimo = read.GetString(4);
-                    emp.Data_Devolucao = read.GetString(5);
-                    emp.Devolvido = read.GetBoolean(6);
+                    emp.Data_Emprestimo = read.GetString(3);
+                    emp.Data_Devolucao = read.GetString(4);
+                    emp.Devolvido = read.GetBoolean(5);
                     buscaEmprestimo.Add(emp);
                 }
             }

@@ -6,7 +6,7 @@ namespace TelveNo.DAO
 {
     public class LivroDAO
     {
-        private string src = "Data Source=C:\\Users\\Calvalor\\Desktop\\JalriLix\\JalriLix.db";
+        private string src = System.Configuration.ConfigurationManager.ConnectionStrings["JalriLix"].ConnectionString;
 
         public void InserirLivro(string autor, string nome, ushort edicao, string tags, ushort qtde)
         {
@@ -99,12 +99,12 @@ namespace TelveNo.DAO
                 while (read.Read())
                 {
                     Livro lvr = new Livro();
-                    lvr.ID = (uint)read.GetInt32(1);
-                    lvr.Autor = read.GetString(2);
-                    lvr.Titulo = read.GetString(3);
-                    lvr.Edicao = (ushort)read.GetInt16(4);
-                    lvr.Tags = read.GetString(5).Split(';');
-                    lvr.Qtde = (ushort)read.GetInt16(6);
+                    lvr.ID = (uint)read.GetInt32(0);
+                    lvr.Autor = read.GetString(1);
+                    lvr.Titulo = read.GetString(2);
+                    lvr.Edicao = (ushort)read.GetInt16(3);
+                    lvr.Tags = read.GetString(4).Split(';');
+                    lvr.Qtde = (ushort)read.GetInt16(5);
                     buscaLivros.Add(lvr);
                 }
             }

@@ -6,7 +6,7 @@ namespace TelveNo.DAO
 {
     public class PeriodicoDAO
     {
-        private string src = "Data Source=C:\\Users\\Calvalor\\Desktop\\JalriLix\\JalriLix.db";
+        private string src = System.Configuration.ConfigurationManager.ConnectionStrings["JalriLix"].ConnectionString;
 
         public void InserirPeriodico(string nome, string data_pub, string tags, ushort qtde)
         {
@@ -98,11 +98,11 @@ namespace TelveNo.DAO
                 while (read.Read())
                 {
                     Periodico pdc = new Periodico();
-                    pdc.ID = (uint)read.GetInt32(1);
-                    pdc.Nome = read.GetString(2);
-                    pdc.Data_Pub = read.GetString(3);
-                    pdc.Tags = read.GetString(4).Split(';');
-                    pdc.Qtde = (ushort)read.GetInt16(5);
+                    pdc.ID = (uint)read.GetInt32(0);
+                    pdc.Nome = read.GetString(1);
+                    pdc.Data_Pub = read.GetString(2);
+                    pdc.Tags = read.GetString(3).Split(';');
+                    pdc.Qtde = (ushort)read.GetInt16(4);
                     buscaPeriodicos.Add(pdc);
                 }
             }

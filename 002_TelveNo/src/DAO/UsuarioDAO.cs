@@ -5,7 +5,7 @@ namespace TelveNo.DAO
 {
     public class UsuarioDAO
     {
-        private string src = "Data Source=C:\\Users\\Calvalor\\Desktop\\JalriLix\\JalriLix.db";
+        private string src = System.Configuration.ConfigurationManager.ConnectionStrings["JalriLix"].ConnectionString;
 
         public void InserirUsuario(string username, string senha)
         {
@@ -21,13 +21,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void DeletarUsuario(string username)
@@ -94,9 +100,9 @@ namespace TelveNo.DAO
                 if (read.Read())
                 {
                     busca = new Usuario();
-                    busca.ID = (uint)read.GetInt32(1);
-                    busca.Username = read.GetString(2);
-                    busca.Senha = read.GetString(3);
+                    busca.ID = (uint)read.GetInt32(0);
+                    busca.Username = read.GetString(1);
+                    busca.Senha = read.GetString(2);
                 }
             }
 
