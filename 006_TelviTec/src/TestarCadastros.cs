@@ -22,9 +22,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -46,11 +54,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -74,11 +88,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -101,11 +121,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -129,11 +155,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {

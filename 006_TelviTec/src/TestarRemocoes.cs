@@ -21,11 +21,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -45,11 +51,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -69,11 +81,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -93,11 +111,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {
@@ -117,11 +141,17 @@ namespace TelviTec
                 insertSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
-                insertSQL.ExecuteNonQuery();
-                t.Commit();
-                t.Dispose();
-                insertSQL.Dispose();
-                db.Close();
+                try
+                {
+                    insertSQL.ExecuteNonQuery();
+                    t.Commit();
+                }
+                finally
+                {
+                    t.Dispose();
+                    insertSQL.Dispose();
+                    db.Close();
+                }
             }
             catch (Exception e)
             {

@@ -35,6 +35,13 @@ namespace TelviTec
 
             servico.DeletarUsuario("lia");
             Assert.IsNull(servico.BuscarUsuario("lia", "nova"));
+
+            Assert.AreEqual(0, servico.InserirUsuario("ana.b", "segredo"));
+            Assert.AreEqual(0, servico.InserirUsuario("ana_b", "outra"));
+            Assert.IsNull(servico.BuscarUsuario("ana_b", "segredo"));
+            servico.AlterarSenha("ana_b", "nova");
+            servico.DeletarUsuario("ana_b");
+            Assert.AreEqual("ana.b", servico.BuscarUsuario("ana.b", "segredo").Username);
         }
 
         [TestMethod]
@@ -72,6 +79,7 @@ namespace TelviTec
             Assert.IsTrue(servico.BuscarLivrosPorAutor("Assis").Exists(l => l.ID == livro.ID));
             Assert.IsTrue(servico.BuscarLivrosPorTags("poesia;CLASSICO").Exists(l => l.ID == livro.ID));
             Assert.IsNull(servico.BuscarLivrosPorTags("poesia"));
+            Assert.AreEqual(1, servico.BuscarLivrosPorTags("romance;classico").FindAll(l => l.ID == livro.ID).Count);
 
             servico.AtualizarQuantidade(livro.ID, 9);
             Assert.AreEqual(9, servico.BuscarLivroPorID(livro.ID).Qtde);
@@ -93,6 +101,7 @@ namespace TelviTec
             Assert.IsTrue(servico.BuscarTodosPeriodicos().Exists(p => p.ID == periodico.ID));
             Assert.IsTrue(servico.BuscarPeriodicosPorData("2026").Exists(p => p.ID == periodico.ID));
             Assert.IsTrue(servico.BuscarPeriodicosPorTags("Politica").Exists(p => p.ID == periodico.ID));
+            Assert.AreEqual(1, servico.BuscarPeriodicosPorTags("cultura;politica").FindAll(p => p.ID == periodico.ID).Count);
 
             servico.AtualizarQuantidade(periodico.ID, 7);
             Assert.AreEqual(7, servico.BuscarPeriodicoPorID(periodico.ID).Qtde);

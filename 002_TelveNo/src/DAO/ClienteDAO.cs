@@ -23,32 +23,44 @@ namespace TelveNo.DAO
             cmd.Connection = conn;
             conn.Open();
             SQLiteTransaction tran = conn.BeginTransaction();
-            cmd.ExecuteNonQuery();
-            tran.Commit();
-            tran.Dispose();
-            cmd.Dispose();
-            conn.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+                tran.Commit();
+            }
+            finally
+            {
+                tran.Dispose();
+                cmd.Dispose();
+                conn.Close();
+            }
         }
 
         public void DeletarCliente(string cpf)
         {
-            string query = "delete from clientes where cpf like @cpf";
+            string query = "delete from clientes where cpf = @cpf";
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@cpf", cpf);
             SQLiteConnection conn = new SQLiteConnection(src);
             cmd.Connection = conn;
             conn.Open();
             SQLiteTransaction tran = conn.BeginTransaction();
-            cmd.ExecuteNonQuery();
-            tran.Commit();
-            tran.Dispose();
-            cmd.Dispose();
-            conn.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+                tran.Commit();
+            }
+            finally
+            {
+                tran.Dispose();
+                cmd.Dispose();
+                conn.Close();
+            }
         }
 
         public void AlterarNome(string cpf, string nomeNovo)
         {
-            string query = "update clientes set nome = @nome where cpf like @cpf";
+            string query = "update clientes set nome = @nome where cpf = @cpf";
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@nome", nomeNovo);
             cmd.Parameters.AddWithValue("@cpf", cpf);
@@ -56,16 +68,22 @@ namespace TelveNo.DAO
             cmd.Connection = conn;
             conn.Open();
             SQLiteTransaction tran = conn.BeginTransaction();
-            cmd.ExecuteNonQuery();
-            tran.Commit();
-            tran.Dispose();
-            cmd.Dispose();
-            conn.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+                tran.Commit();
+            }
+            finally
+            {
+                tran.Dispose();
+                cmd.Dispose();
+                conn.Close();
+            }
         }
 
         public void AlterarLimite(string cpf, ushort novoLimite)
         {
-            string query = "update clientes set limite_emprestimos = @limite where cpf like @cpf";
+            string query = "update clientes set limite_emprestimos = @limite where cpf = @cpf";
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@limite", novoLimite);
             cmd.Parameters.AddWithValue("@cpf", cpf);
@@ -73,11 +91,17 @@ namespace TelveNo.DAO
             cmd.Connection = conn;
             conn.Open();
             SQLiteTransaction tran = conn.BeginTransaction();
-            cmd.ExecuteNonQuery();
-            tran.Commit();
-            tran.Dispose();
-            cmd.Dispose();
-            conn.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+                tran.Commit();
+            }
+            finally
+            {
+                tran.Dispose();
+                cmd.Dispose();
+                conn.Close();
+            }
         }
 
         private List<Cliente> BuscarClientesFlex(SQLiteCommand cmd)
@@ -86,23 +110,29 @@ namespace TelveNo.DAO
             cmd.Connection = conn;
             conn.Open();
             List<Cliente> clientes = null;
-            using (SQLiteDataReader reader = cmd.ExecuteReader())
+            try
             {
-                if (!reader.HasRows)
-                    return null;
-                clientes = new List<Cliente>();
-                while (reader.Read())
+                using (SQLiteDataReader reader = cmd.ExecuteReader())
                 {
-                    Cliente cli = new Cliente();
-                    cli.ID = (uint)reader.GetInt32(0);
-                    cli.Nome = reader.GetString(1);
-                    cli.CPF = reader.GetString(2);
-                    cli.LimiteEmprestimos = (ushort)reader.GetInt16(3);
-                    clientes.Add(cli);
+                    if (!reader.HasRows)
+                        return null;
+                    clientes = new List<Cliente>();
+                    while (reader.Read())
+                    {
+                        Cliente cli = new Cliente();
+                        cli.ID = (uint)reader.GetInt32(0);
+                        cli.Nome = reader.GetString(1);
+                        cli.CPF = reader.GetString(2);
+                        cli.LimiteEmprestimos = (ushort)reader.GetInt16(3);
+                        clientes.Add(cli);
+                    }
                 }
             }
-            cmd.Dispose();
-            conn.Close();
+            finally
+            {
+                cmd.Dispose();
+                conn.Close();
+            }
             return clientes;
         }
 

@@ -35,13 +35,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void RegistrarDevolucao(uint id_emprestimo, ushort tipo_emprestimo)
@@ -67,13 +73,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void DeletarEmprestimo(uint id_emprestimo, ushort tipo_emprestimo)
@@ -99,13 +111,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
         
         private List<Emprestimo> BuscarEmprestimosFlex(SQLiteCommand cmd, ushort tipo_emprestimo)
@@ -116,31 +134,36 @@ namespace TelveNo.DAO
 
             List<Emprestimo> buscaEmprestimo = null;
 
-            using (SQLiteDataReader read = cmd.ExecuteReader())
+            try
             {
-                if (!read.HasRows)
+                using (SQLiteDataReader read = cmd.ExecuteReader())
                 {
-                    return null;
-                }
+                    if (!read.HasRows)
+                    {
+                        return null;
+                    }
 
-                buscaEmprestimo = new List<Emprestimo>();
+                    buscaEmprestimo = new List<Emprestimo>();
 
-                while (read.Read())
-                {
-                    Emprestimo emp = new Emprestimo();
-                    emp.ID = (uint)read.GetInt32(0);
-                    emp.ID_Cliente = (uint)read.GetInt32(1);
-                    emp.ID_Obra = (uint)read.GetInt32(2);
-                    emp.Tipo_Emprestimo = tipo_emprestimo;
-                    emp.Data_Emprestimo = read.GetString(3);
-                    emp.Data_Devolucao = read.GetString(4);
-                    emp.Devolvido = read.GetBoolean(5);
-                    buscaEmprestimo.Add(emp);
+                    while (read.Read())
+                    {
+                        Emprestimo emp = new Emprestimo();
+                        emp.ID = (uint)read.GetInt32(0);
+                        emp.ID_Cliente = (uint)read.GetInt32(1);
+                        emp.ID_Obra = (uint)read.GetInt32(2);
+                        emp.Tipo_Emprestimo = tipo_emprestimo;
+                        emp.Data_Emprestimo = read.GetString(3);
+                        emp.Data_Devolucao = read.GetString(4);
+                        emp.Devolvido = read.GetBoolean(5);
+                        buscaEmprestimo.Add(emp);
+                    }
                 }
             }
-
-            cmd.Dispose();
-            con.Close();
+            finally
+            {
+                cmd.Dispose();
+                con.Close();
+            }
 
             return buscaEmprestimo;
         }

@@ -25,13 +25,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void DeletarLivro(uint id)
@@ -47,13 +53,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void AtualizarQuantidade(uint id, ushort qtde)
@@ -70,13 +82,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         private List<Livro> BuscarLivrosFlex(SQLiteCommand cmd)
@@ -87,30 +105,35 @@ namespace TelveNo.DAO
 
             List<Livro> buscaLivros = null;
 
-            using (SQLiteDataReader read = cmd.ExecuteReader())
+            try
             {
-                if (!read.HasRows)
+                using (SQLiteDataReader read = cmd.ExecuteReader())
                 {
-                    return null;
-                }
+                    if (!read.HasRows)
+                    {
+                        return null;
+                    }
 
-                buscaLivros = new List<Livro>();
+                    buscaLivros = new List<Livro>();
 
-                while (read.Read())
-                {
-                    Livro lvr = new Livro();
-                    lvr.ID = (uint)read.GetInt32(0);
-                    lvr.Autor = read.GetString(1);
-                    lvr.Titulo = read.GetString(2);
-                    lvr.Edicao = (ushort)read.GetInt16(3);
-                    lvr.Tags = read.GetString(4).Split(';');
-                    lvr.Qtde = (ushort)read.GetInt16(5);
-                    buscaLivros.Add(lvr);
+                    while (read.Read())
+                    {
+                        Livro lvr = new Livro();
+                        lvr.ID = (uint)read.GetInt32(0);
+                        lvr.Autor = read.GetString(1);
+                        lvr.Titulo = read.GetString(2);
+                        lvr.Edicao = (ushort)read.GetInt16(3);
+                        lvr.Tags = read.GetString(4).Split(';');
+                        lvr.Qtde = (ushort)read.GetInt16(5);
+                        buscaLivros.Add(lvr);
+                    }
                 }
             }
-
-            cmd.Dispose();
-            con.Close();
+            finally
+            {
+                cmd.Dispose();
+                con.Close();
+            }
 
             return buscaLivros;
         }
@@ -179,7 +202,10 @@ namespace TelveNo.DAO
                             {
                                 encontrados = new List<Livro>(buscaLivros.Count);
                             }
-                            encontrados.Add(lvr);
+                            if (!encontrados.Contains(lvr))
+                            {
+                                encontrados.Add(lvr);
+                            }
                         }
                     }
                 }

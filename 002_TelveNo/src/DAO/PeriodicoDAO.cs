@@ -24,13 +24,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void DeletarPeriodico(uint id)
@@ -46,13 +52,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void AtualizarQuantidade(uint id, ushort qtde)
@@ -69,13 +81,19 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         private List<Periodico> BuscarPeriodicosFlex(SQLiteCommand cmd)
@@ -86,29 +104,34 @@ namespace TelveNo.DAO
 
             List<Periodico> buscaPeriodicos = null;
 
-            using (SQLiteDataReader read = cmd.ExecuteReader())
+            try
             {
-                if (!read.HasRows)
+                using (SQLiteDataReader read = cmd.ExecuteReader())
                 {
-                    return null;
-                }
+                    if (!read.HasRows)
+                    {
+                        return null;
+                    }
 
-                buscaPeriodicos = new List<Periodico>();
+                    buscaPeriodicos = new List<Periodico>();
 
-                while (read.Read())
-                {
-                    Periodico pdc = new Periodico();
-                    pdc.ID = (uint)read.GetInt32(0);
-                    pdc.Nome = read.GetString(1);
-                    pdc.Data_Pub = read.GetString(2);
-                    pdc.Tags = read.GetString(3).Split(';');
-                    pdc.Qtde = (ushort)read.GetInt16(4);
-                    buscaPeriodicos.Add(pdc);
+                    while (read.Read())
+                    {
+                        Periodico pdc = new Periodico();
+                        pdc.ID = (uint)read.GetInt32(0);
+                        pdc.Nome = read.GetString(1);
+                        pdc.Data_Pub = read.GetString(2);
+                        pdc.Tags = read.GetString(3).Split(';');
+                        pdc.Qtde = (ushort)read.GetInt16(4);
+                        buscaPeriodicos.Add(pdc);
+                    }
                 }
             }
-
-            cmd.Dispose();
-            con.Close();
+            finally
+            {
+                cmd.Dispose();
+                con.Close();
+            }
 
             return buscaPeriodicos;
         }
@@ -177,7 +200,10 @@ namespace TelveNo.DAO
                             {
                                 encontrados = new List<Periodico>(aux.Count);
                             }
-                            encontrados.Add(pd);
+                            if (!encontrados.Contains(pd))
+                            {
+                                encontrados.Add(pd);
+                            }
                         }
                     }
                 }

@@ -38,7 +38,7 @@ namespace TelveNo.DAO
 
         public void DeletarUsuario(string username)
         {
-            string query = "delete from usuarios where username like @username";
+            string query = "delete from usuarios where username = @username";
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@username", username);
 
@@ -49,18 +49,24 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public void AlterarSenha(string username, string novaSenha)
         {
-            string query = "update usuarios set senha = @senha where username like @username";
+            string query = "update usuarios set senha = @senha where username = @username";
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@username", username);
             cmd.Parameters.AddWithValue("@senha", novaSenha);
@@ -72,18 +78,24 @@ namespace TelveNo.DAO
 
             SQLiteTransaction trans = con.BeginTransaction();
 
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
 
-            trans.Commit();
-            trans.Dispose();
+                trans.Commit();
+            }
+            finally
+            {
+                trans.Dispose();
 
-            cmd.Dispose();
-            con.Close();
+                cmd.Dispose();
+                con.Close();
+            }
         }
 
         public Usuario BuscarUsuario(string username, string senha)
         {
-            string query = "select * from usuarios where username like @username and senha = @senha";
+            string query = "select * from usuarios where username = @username and senha = @senha";
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@username", username);
             cmd.Parameters.AddWithValue("@senha", senha);
