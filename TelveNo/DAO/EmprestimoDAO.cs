@@ -192,9 +192,7 @@ namespace TelveNo.DAO
             cmd = new SQLiteCommand("select * from emprestimos_periodicos where id_cliente = @id");
             cmd.Parameters.AddWithValue("@id", id_cliente);
 
-            emp_livros = JuntarEmprestimos(emp_livros, BuscarEmprestimosFlex(cmd, 1));
-
-            return emp_livros;
+            return JuntarEmprestimos(emp_livros, BuscarEmprestimosFlex(cmd, 1));
         }
 
         public Emprestimo BuscarEmprestimoPorID(uint id, ushort tipo_emprestimo)
@@ -212,15 +210,15 @@ namespace TelveNo.DAO
 
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@id", id);
-            List<Emprestimo> emp_livros = BuscarEmprestimosFlex(cmd, tipo_emprestimo);
+            List<Emprestimo> emp_obras = BuscarEmprestimosFlex(cmd, tipo_emprestimo);
 
-            if (emp_livros == null)
+            if (emp_obras == null)
             {
                 return null;
             }
             else
             {
-                return emp_livros[0];
+                return emp_obras[0];
             }
         }
 
@@ -239,9 +237,7 @@ namespace TelveNo.DAO
 
             SQLiteCommand cmd = new SQLiteCommand(query);
             cmd.Parameters.AddWithValue("@id", id_obra);
-            List<Emprestimo> emp_obras = BuscarEmprestimosFlex(cmd, tipo_emprestimo);
-
-            return emp_obras;
+            return BuscarEmprestimosFlex(cmd, tipo_emprestimo);
         }
 
         public List<Emprestimo> BuscarEmprestimosPorData(string data)
@@ -252,9 +248,7 @@ namespace TelveNo.DAO
 
             cmd = new SQLiteCommand("select * from emprestimos_periodicos where data_emprestimo like @data");
             cmd.Parameters.AddWithValue("@data", data);
-            emp_livros = JuntarEmprestimos(emp_livros, BuscarEmprestimosFlex(cmd, 1));
-
-            return emp_livros;
+            return JuntarEmprestimos(emp_livros, BuscarEmprestimosFlex(cmd, 1));
         }
 
         public List<Emprestimo> BuscarEmprestimosDevolvidos()
@@ -264,9 +258,7 @@ namespace TelveNo.DAO
 
             cmd = new SQLiteCommand("select * from emprestimos_periodicos where devolvido = true");
 
-            emp_devolvidos = JuntarEmprestimos(emp_devolvidos, BuscarEmprestimosFlex(cmd, 1));
-
-            return emp_devolvidos;
+            return JuntarEmprestimos(emp_devolvidos, BuscarEmprestimosFlex(cmd, 1));
         }
 
         public List<Emprestimo> BuscarEmprestimosPendentes()
@@ -276,9 +268,7 @@ namespace TelveNo.DAO
 
             cmd = new SQLiteCommand("select * from emprestimos_periodicos where devolvido = false");
 
-            emp_pendentes = JuntarEmprestimos(emp_pendentes, BuscarEmprestimosFlex(cmd, 1));
-
-            return emp_pendentes;
+            return JuntarEmprestimos(emp_pendentes, BuscarEmprestimosFlex(cmd, 1));
         }
     }
 }

@@ -157,27 +157,21 @@ namespace TelveNo.DAO
         public List<Livro> BuscarTodosLivros()
         {
             SQLiteCommand cmd = new SQLiteCommand("select * from livros");
-            List<Livro> buscaLivros = BuscarLivrosFlex(cmd);
-
-            return buscaLivros;
+            return BuscarLivrosFlex(cmd);
         }
 
         public List<Livro> BuscarLivrosPorNome(string nome)
         {
             SQLiteCommand cmd = new SQLiteCommand("select * from livros where nome like '%' || @nome || '%'");
             cmd.Parameters.AddWithValue("@nome", nome);
-            List<Livro> buscaLivros = BuscarLivrosFlex(cmd);
-
-            return buscaLivros;
+            return BuscarLivrosFlex(cmd);
         }
 
         public List<Livro> BuscarLivrosPorAutor(string autor)
         {
             SQLiteCommand cmd = new SQLiteCommand("select * from livros where autor like '%' || @autor || '%'");
             cmd.Parameters.AddWithValue("@autor", autor);
-            List<Livro> buscaLivros = BuscarLivrosFlex(cmd);
-
-            return buscaLivros;
+            return BuscarLivrosFlex(cmd);
         }
 
         public List<Livro> BuscarLivrosPorTags(string[] tags)

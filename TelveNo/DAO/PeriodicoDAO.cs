@@ -155,40 +155,34 @@ namespace TelveNo.DAO
         public List<Periodico> BuscarTodosPeriodicos()
         {
             SQLiteCommand cmd = new SQLiteCommand("select * from periodicos");
-            List<Periodico> buscaPeriodicos = BuscarPeriodicosFlex(cmd);
-
-            return buscaPeriodicos;
+            return BuscarPeriodicosFlex(cmd);
         }
 
         public List<Periodico> BuscarPeriodicosPorNome(string nome)
         {
             SQLiteCommand cmd = new SQLiteCommand("select * from periodicos where nome like '%' || @nome || '%'");
             cmd.Parameters.AddWithValue("@nome", nome);
-            List<Periodico> buscaPeriodicos = BuscarPeriodicosFlex(cmd);
-
-            return buscaPeriodicos;
+            return BuscarPeriodicosFlex(cmd);
         }
 
         public List<Periodico> BuscarPeriodicosPorData(string data)
         {
             SQLiteCommand cmd = new SQLiteCommand("select * from periodicos where data_pub like '%' || @data || '%'");
             cmd.Parameters.AddWithValue("@data", data);
-            List<Periodico> buscaPeriodicos = BuscarPeriodicosFlex(cmd);
-
-            return buscaPeriodicos;
+            return BuscarPeriodicosFlex(cmd);
         }
 
         public List<Periodico> BuscarPeriodicosPorTags(string[] tags)
         {
-            List<Periodico> aux = BuscarTodosPeriodicos();
+            List<Periodico> buscaPeriodicos = BuscarTodosPeriodicos();
             List<Periodico> encontrados = null;
 
-            if (aux == null)
+            if (buscaPeriodicos == null)
             {
                 return null;
             }
 
-            foreach (Periodico pd in aux)
+            foreach (Periodico pd in buscaPeriodicos)
             {
                 foreach (string tag_busca in tags)
                 {
@@ -198,7 +192,7 @@ namespace TelveNo.DAO
                         {
                             if (encontrados == null)
                             {
-                                encontrados = new List<Periodico>(aux.Count);
+                                encontrados = new List<Periodico>(buscaPeriodicos.Count);
                             }
                             if (!encontrados.Contains(pd))
                             {
