@@ -15,21 +15,21 @@ namespace TelviTec
             try
             {
                 String sql = "delete from usuarios where username like @username";
-                SQLiteCommand insertSQL = new SQLiteCommand(sql);
-                insertSQL.Parameters.AddWithValue("@username", "melnofen");
+                SQLiteCommand deleteSQL = new SQLiteCommand(sql);
+                deleteSQL.Parameters.AddWithValue("@username", "melnofen");
                 SQLiteConnection db = new SQLiteConnection(src);
-                insertSQL.Connection = db;
+                deleteSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
                 try
                 {
-                    insertSQL.ExecuteNonQuery();
+                    deleteSQL.ExecuteNonQuery();
                     t.Commit();
                 }
                 finally
                 {
                     t.Dispose();
-                    insertSQL.Dispose();
+                    deleteSQL.Dispose();
                     db.Close();
                 }
             }
@@ -45,21 +45,21 @@ namespace TelviTec
             try
             {
                 String sql = "delete from clientes where cpf like @cpf";
-                SQLiteCommand insertSQL = new SQLiteCommand(sql);
-                insertSQL.Parameters.AddWithValue("@cpf", "12345678901");
+                SQLiteCommand deleteSQL = new SQLiteCommand(sql);
+                deleteSQL.Parameters.AddWithValue("@cpf", "12345678901");
                 SQLiteConnection db = new SQLiteConnection(src);
-                insertSQL.Connection = db;
+                deleteSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
                 try
                 {
-                    insertSQL.ExecuteNonQuery();
+                    deleteSQL.ExecuteNonQuery();
                     t.Commit();
                 }
                 finally
                 {
                     t.Dispose();
-                    insertSQL.Dispose();
+                    deleteSQL.Dispose();
                     db.Close();
                 }
             }
@@ -75,21 +75,21 @@ namespace TelviTec
             try
             {
                 String sql = "delete from livros where id = @id";
-                SQLiteCommand insertSQL = new SQLiteCommand(sql);
-                insertSQL.Parameters.AddWithValue("@id", 1);
+                SQLiteCommand deleteSQL = new SQLiteCommand(sql);
+                deleteSQL.Parameters.AddWithValue("@id", 1);
                 SQLiteConnection db = new SQLiteConnection(src);
-                insertSQL.Connection = db;
+                deleteSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
                 try
                 {
-                    insertSQL.ExecuteNonQuery();
+                    deleteSQL.ExecuteNonQuery();
                     t.Commit();
                 }
                 finally
                 {
                     t.Dispose();
-                    insertSQL.Dispose();
+                    deleteSQL.Dispose();
                     db.Close();
                 }
             }
@@ -105,21 +105,21 @@ namespace TelviTec
             try
             {
                 String sql = "delete from periodicos where id = @id";
-                SQLiteCommand insertSQL = new SQLiteCommand(sql);
-                insertSQL.Parameters.AddWithValue("@id", 1);
+                SQLiteCommand deleteSQL = new SQLiteCommand(sql);
+                deleteSQL.Parameters.AddWithValue("@id", 1);
                 SQLiteConnection db = new SQLiteConnection(src);
-                insertSQL.Connection = db;
+                deleteSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
                 try
                 {
-                    insertSQL.ExecuteNonQuery();
+                    deleteSQL.ExecuteNonQuery();
                     t.Commit();
                 }
                 finally
                 {
                     t.Dispose();
-                    insertSQL.Dispose();
+                    deleteSQL.Dispose();
                     db.Close();
                 }
             }
@@ -135,21 +135,21 @@ namespace TelviTec
             try
             {
                 String sql = "delete from emprestimos where id = @id";
-                SQLiteCommand insertSQL = new SQLiteCommand(sql);
-                insertSQL.Parameters.AddWithValue("@id", 1);
+                SQLiteCommand deleteSQL = new SQLiteCommand(sql);
+                deleteSQL.Parameters.AddWithValue("@id", 1);
                 SQLiteConnection db = new SQLiteConnection(src);
-                insertSQL.Connection = db;
+                deleteSQL.Connection = db;
                 db.Open();
                 SQLiteTransaction t = db.BeginTransaction();
                 try
                 {
-                    insertSQL.ExecuteNonQuery();
+                    deleteSQL.ExecuteNonQuery();
                     t.Commit();
                 }
                 finally
                 {
                     t.Dispose();
-                    insertSQL.Dispose();
+                    deleteSQL.Dispose();
                     db.Close();
                 }
             }
